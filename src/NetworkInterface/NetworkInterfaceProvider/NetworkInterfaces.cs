@@ -1,0 +1,8 @@
+namespace BombRushMP.NetworkInterfaceProvider
+{
+    public enum NetworkInterfaces
+    {
+        Riptide,
+        LiteNetLib
+    }
+}
