@@ -1,0 +1,6 @@
+namespace BombRushMP.Common.Networking
+{
+    public interface INetworkingInterface
+    {
+    }
+}

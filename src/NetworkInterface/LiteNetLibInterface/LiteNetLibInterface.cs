@@ -1,0 +1,8 @@
+using BombRushMP.Common.Networking;
+
+namespace BombRushMP.LiteNetLibInterface
+{
+    public class LiteNetLibInterface : INetworkingInterface
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using BombRushMP.Common.Networking;
+
+namespace BombRushMP.RiptideInterface
+{
+    public class RiptideInterface : INetworkingInterface
+    {
+    }
+}
