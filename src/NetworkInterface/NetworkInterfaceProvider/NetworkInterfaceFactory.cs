@@ -1,6 +1,4 @@
 using BombRushMP.Common.Networking;
-using BombRushMP.RiptideInterface;
-using BombRushMP.LiteNetLibInterface;
 
 namespace BombRushMP.NetworkInterfaceProvider
 {
